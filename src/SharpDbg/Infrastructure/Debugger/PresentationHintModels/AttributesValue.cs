@@ -1,0 +1,6 @@
+namespace SharpDbg.Infrastructure.Debugger.PresentationHintModels;
+
+public enum AttributesValue
+{
+    ReadOnly
+}
