@@ -37,9 +37,9 @@ public static class VariablePresentationHintMapper
     /// <summary>
     /// Only ReadOnly is mapped. Any other value throws instead of being silently dropped.
     /// </summary>
-    private static VariablePresentationHint.AttributesValue ToDto(this AttributesValue kind) => kind switch
+    private static VariablePresentationHint.AttributesValue ToDto(this AttributesValue attribute) => attribute switch
     {
         AttributesValue.ReadOnly => VariablePresentationHint.AttributesValue.ReadOnly,
-        _ => throw new ArgumentOutOfRangeException(nameof(kind), kind, null)
+        _ => throw new ArgumentOutOfRangeException(nameof(attribute), attribute, null)
     };
 }
